@@ -1,0 +1,17 @@
+using System;
+using System.Workflow.Activities;
+
+namespace MIBERA.Workflow.DocumentBase
+{
+    [Serializable]
+    public class DocumentEventArgs : ExternalDataEventArgs
+    {
+        public DocumentEventArgs(Guid instanceId, IDocument document)
+            : base(instanceId)
+        {
+            Document = document;
+        }
+
+        public IDocument Document { get; set; }
+    }
+}
